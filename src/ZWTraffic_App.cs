@@ -1,0 +1,29 @@
+using System;
+using system = System;
+
+namespace ZWTraffic.Base
+{
+    public class ZWTraffic_App
+    {
+        public static string Path
+        {
+            get 
+            { 
+                // Folder of the running assembly; the other paths are built from it.
+                return system.IO.Path.GetDirectoryName(system.Reflection.Assembly.GetExecutingAssembly().Location);                
+            }
+        }
+
+
+        public static string ConfigsPath
+        {
+            get { return Path + "\\" + "Configuration"; }
+        }
+
+
+        public static String TemplatesPath
+        {
+            get { return Path + "\\" + "Templates"; }
+        }
+    }
+}
