@@ -14,6 +14,12 @@ namespace ZWTraffic.Base
     public class Settings
     {
         protected Config _config;
+
+        public Settings(ISettingsReader reader)
+        {
+            _config = reader.Settings;
+        }
+
         /// <summary>
         /// Example: a DWG_Scale of 0.5 gives 500; a missing value gives 0.
         /// </summary>
