@@ -27,11 +27,10 @@ namespace ZWTraffic.Base
                 string[] lines = File.ReadAllLines(path());
                 foreach (string line in lines)
                 {
-                    // Only lines with exactly one tab are kept. A repeated key makes Add throw,
-                    // which is caught and stops loading the remaining lines.
+                    // Only lines with exactly one tab are kept. A repeated key keeps its first text.
                     string[] words = line.Split("\t".ToCharArray());
 
-                    if (words.Length == 2)
+                    if (words.Length == 2 && !_cfg.ContainsKey(words[0]))
                         _cfg.Add(words[0], words[1]);
                 }
             }

@@ -50,7 +50,7 @@ namespace ZWTraffic.Base.Tests
             File.WriteAllLines(folder + "\\help.cfg", new[] { "a\tb", "c\td\te", "a\tx", "f\tg" });
             Assert.Equal("b", help.Get("a"));
             Assert.Equal("", help.Get("c"));
-            Assert.Equal("", help.Get("f"));
+            Assert.Equal("g", help.Get("f"));
             Assert.Equal("", help.Get("unknown"));
         }
 
