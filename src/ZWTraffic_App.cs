@@ -1,5 +1,4 @@
 using System;
-using system = System;
 
 namespace ZWTraffic.Base
 {
@@ -10,7 +9,7 @@ namespace ZWTraffic.Base
             get 
             { 
                 // Folder of the running assembly; the other paths are built from it.
-                return system.IO.Path.GetDirectoryName(system.Reflection.Assembly.GetExecutingAssembly().Location);                
+                return System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);                
             }
         }
 
